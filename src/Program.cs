@@ -21,28 +21,28 @@ namespace SeismicSearch_v2
         static int Steps = 0;
 
         //ARRAYS OF STRINGS FOR FLAT FILE DATA
-        static string[] yearOne = File.ReadAllLines(@"..\..\..\..\Data\Year_1.txt");
-        static string[] yearTwo = File.ReadAllLines(@"..\..\..\..\Data\Year_2.txt");
-        static string[] monthOne = File.ReadAllLines(@"..\..\..\..\Data\Month_1.txt");
-        static string[] monthTwo = File.ReadAllLines(@"..\..\..\..\Data\Month_2.txt");
-        static string[] dayOne = File.ReadAllLines(@"..\..\..\..\Data\Day_1.txt");
-        static string[] dayTwo = File.ReadAllLines(@"..\..\..\..\Data\Day_2.txt");
-        static string[] timeOne = File.ReadAllLines(@"..\..\..\..\Data\Time_1.txt");
-        static string[] timeTwo = File.ReadAllLines(@"..\..\..\..\Data\Time_2.txt");
-        static string[] magnitudeOne = File.ReadAllLines(@"..\..\..\..\Data\Magnitude_1.txt");
-        static string[] magnitudeTwo = File.ReadAllLines(@"..\..\..\..\Data\Magnitude_2.txt");
-        static string[] latitudeOne = File.ReadAllLines(@"..\..\..\..\Data\Latitude_1.txt");
-        static string[] latitudeTwo = File.ReadAllLines(@"..\..\..\..\Data\Latitude_2.txt");
-        static string[] longitudeOne = File.ReadAllLines(@"..\..\..\..\Data\Longitude_1.txt");
-        static string[] longitudeTwo = File.ReadAllLines(@"..\..\..\..\Data\Longitude_2.txt");
-        static string[] depthOne = File.ReadAllLines(@"..\..\..\..\Data\Depth_1.txt");
-        static string[] depthTwo = File.ReadAllLines(@"..\..\..\..\Data\Depth_2.txt");
-        static string[] regionOne = File.ReadAllLines(@"..\..\..\..\Data\Region_1.txt");
-        static string[] regionTwo = File.ReadAllLines(@"..\..\..\..\Data\Region_2.txt");
-        static string[] irisIDOne = File.ReadAllLines(@"..\..\..\..\Data\IRIS_ID_1.txt");
-        static string[] irisIDTwo = File.ReadAllLines(@"..\..\..\..\Data\IRIS_ID_2.txt");
-        static string[] irisTimestampOne = File.ReadAllLines(@"..\..\..\..\Data\Timestamp_1.txt");
-        static string[] irisTimestampTwo = File.ReadAllLines(@"..\..\..\..\Data\Timestamp_2.txt");
+        static string[] yearOne = File.ReadAllLines(@"../../../../Data/Year_1.txt");
+        static string[] yearTwo = File.ReadAllLines(@"../../../../Data/Year_2.txt");
+        static string[] monthOne = File.ReadAllLines(@"../../../../Data/Month_1.txt");
+        static string[] monthTwo = File.ReadAllLines(@"../../../../Data/Month_2.txt");
+        static string[] dayOne = File.ReadAllLines(@"../../../../Data/Day_1.txt");
+        static string[] dayTwo = File.ReadAllLines(@"../../../../Data/Day_2.txt");
+        static string[] timeOne = File.ReadAllLines(@"../../../../Data/Time_1.txt");
+        static string[] timeTwo = File.ReadAllLines(@"../../../../Data/Time_2.txt");
+        static string[] magnitudeOne = File.ReadAllLines(@"../../../../Data/Magnitude_1.txt");
+        static string[] magnitudeTwo = File.ReadAllLines(@"../../../../Data/Magnitude_2.txt");
+        static string[] latitudeOne = File.ReadAllLines(@"../../../../Data/Latitude_1.txt");
+        static string[] latitudeTwo = File.ReadAllLines(@"../../../../Data/Latitude_2.txt");
+        static string[] longitudeOne = File.ReadAllLines(@"../../../../Data/Longitude_1.txt");
+        static string[] longitudeTwo = File.ReadAllLines(@"../../../../Data/Longitude_2.txt");
+        static string[] depthOne = File.ReadAllLines(@"../../../../Data/Depth_1.txt");
+        static string[] depthTwo = File.ReadAllLines(@"../../../../Data/Depth_2.txt");
+        static string[] regionOne = File.ReadAllLines(@"../../../../Data/Region_1.txt");
+        static string[] regionTwo = File.ReadAllLines(@"../../../../Data/Region_2.txt");
+        static string[] irisIDOne = File.ReadAllLines(@"../../../../Data/IRIS_ID_1.txt");
+        static string[] irisIDTwo = File.ReadAllLines(@"../../../../Data/IRIS_ID_2.txt");
+        static string[] irisTimestampOne = File.ReadAllLines(@"../../../../Data/Timestamp_1.txt");
+        static string[] irisTimestampTwo = File.ReadAllLines(@"../../../../Data/Timestamp_2.txt");
 
         //ARRAYS AFTER MERGING DATA
         static string[] year;
