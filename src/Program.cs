@@ -644,11 +644,13 @@ namespace SeismicSearch_v2
                         sortOrder(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt);
                         return;
 
+                    case ConsoleKey.Subtract:
                     case ConsoleKey.OemMinus: //IRIS TIMESTAMP
                         selCategory = 11;
                         sortOrder(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt);
                         return;
 
+                    case ConsoleKey.None when sortInput.KeyChar == '=':
                     case ConsoleKey.OemPlus: //RETURN TO MENU
                         firstInterface(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt);
                         return;

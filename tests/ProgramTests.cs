@@ -29,7 +29,9 @@ namespace SeismicSearch_v2.Tests
             p.StandardInput.Write(keys);
             p.StandardInput.Flush();
             var output = p.StandardOutput.ReadToEndAsync();
-            Assert.True(p.WaitForExit(30000), "the program did not exit");
+            bool exited = p.WaitForExit(30000);
+            if (!exited) p.Kill(true);
+            Assert.True(exited, "the program did not exit");
             return (output.Result, p.ExitCode);
         }
 
@@ -61,6 +63,17 @@ namespace SeismicSearch_v2.Tests
             (output, _) = Run("252N");
             Assert.Equal(byMagnitude.Reverse(), Ids(output));
             Assert.Contains("COMPLETED IN 13 STEPS", output);
+        }
+
+        [Fact]
+        public void SortMenuMinusSortsByTimestampAndEqualsGoesBack()
+        {
+            var (output, _) = Run("2-1N");
+            Assert.Equal(new[] { "11790045", "11654321", "11543872", "11411802", "11410518", "11340210", "11142347", "11066511", "10923480", "10981234" }, Ids(output));
+
+            (output, _) = Run("2=4");
+            Assert.Equal(2, Regex.Matches(output, "Display Unsorted").Count);
+            Assert.Contains("Exiting...", output);
         }
 
         [Fact]
