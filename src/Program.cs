@@ -524,7 +524,7 @@ namespace SeismicSearch_v2
 
                 //REGION
                 Console.SetCursorPosition(65, i + 1);
-                Console.Write("|" + region[i]);
+                Console.Write("|" + regionOne.Concat(regionTwo).ElementAt(i));
 
                 //IRIS ID
                 Console.SetCursorPosition(96, i + 1);

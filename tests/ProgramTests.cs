@@ -53,6 +53,16 @@ namespace SeismicSearch_v2.Tests
         }
 
         [Fact]
+        public void DisplayUnsortedAfterASortKeepsEachRecordsRegion()
+        {
+            var (output, _) = Run("251Y1N");
+            var pairs = Regex.Matches(output.Substring(output.LastIndexOf(Header)), @"\|([A-Z][^|]*)\|(\d{8})\|")
+                .Select(m => m.Groups[1].Value + "=" + m.Groups[2].Value);
+            string[] regions = { "ALBANIA", "DODECANESE ISLANDS, GREECE", "GREECE", "SOUTHERN ITALY", "TURKEY", "GREECE", "CENTRAL ITALY", "CRETE", "AEGEAN SEA", "CRETE, GREECE" };
+            Assert.Equal(regions.Zip(FileOrder, (r, id) => r + "=" + id), pairs);
+        }
+
+        [Fact]
         public void SortDescendingThenAscendingByMagnitude()
         {
             string[] byMagnitude = { "11654321", "11340210", "11142347", "11410518", "10981234", "10923480", "11066511", "11411802", "11543872", "11790045" };
