@@ -35,9 +35,11 @@ namespace SeismicSearch_v2.Tests
             return (output.Result, p.ExitCode);
         }
 
+        static string LastTable(string output) => output.Substring(output.LastIndexOf(Header));
+
         // The IRIS IDs (the only 8-digit values) of the last table shown, in the order shown.
         static string[] Ids(string output) =>
-            Regex.Matches(output.Substring(output.LastIndexOf(Header)), @"\|(\d{8})\|")
+            Regex.Matches(LastTable(output), @"\|(\d{8})\|")
                 .Select(m => m.Groups[1].Value).ToArray();
 
         static readonly string[] FileOrder =
@@ -56,7 +58,7 @@ namespace SeismicSearch_v2.Tests
         public void DisplayUnsortedAfterASortKeepsEachRecordsRegion()
         {
             var (output, _) = Run("251Y1N");
-            var pairs = Regex.Matches(output.Substring(output.LastIndexOf(Header)), @"\|([A-Z][^|]*)\|(\d{8})\|")
+            var pairs = Regex.Matches(LastTable(output), @"\|([A-Z][^|]*)\|(\d{8})\|")
                 .Select(m => m.Groups[1].Value + "=" + m.Groups[2].Value);
             string[] regions = { "ALBANIA", "DODECANESE ISLANDS, GREECE", "GREECE", "SOUTHERN ITALY", "TURKEY", "GREECE", "CENTRAL ITALY", "CRETE", "AEGEAN SEA", "CRETE, GREECE" };
             Assert.Equal(regions.Zip(FileOrder, (r, id) => r + "=" + id), pairs);
