@@ -1340,15 +1340,15 @@ namespace SeismicSearch_v2
             Console.WriteLine("+| DISPLAYING MAXIMUM VALUES FROM SORTED ARRAY |+");
             Console.WriteLine("YEAR  MONTH      DAY TIME      MAG    LAT      LONG     DEPTH    REGION                         IRIS ID  T STAMP");
 
-            int lastIndex = 0;
+            int firstIndex = 0;
 
             //YEAR
             Console.SetCursorPosition(0, 2);
-            Console.Write("|" + yearInt[lastIndex]);
+            Console.Write("|" + yearInt[firstIndex]);
 
             //MONTH
             Console.SetCursorPosition(6, 2);
-            switch (monthInt[lastIndex])
+            switch (monthInt[firstIndex])
             {
                 case 1:
                     Console.Write("|January");
@@ -1390,39 +1390,39 @@ namespace SeismicSearch_v2
 
             //DAY
             Console.SetCursorPosition(17, 2);
-            Console.Write("|" + dayInt[lastIndex]);
+            Console.Write("|" + dayInt[firstIndex]);
 
             //TIME
             Console.SetCursorPosition(21, 2);
-            Console.Write("|" + timeDT[lastIndex].ToString("HH:mm:ss"));
+            Console.Write("|" + timeDT[firstIndex].ToString("HH:mm:ss"));
 
             //MAGNITUDE
             Console.SetCursorPosition(31, 2);
-            Console.Write("|" + magnitudeDouble[lastIndex]);
+            Console.Write("|" + magnitudeDouble[firstIndex]);
 
             //LATITUDE
             Console.SetCursorPosition(38, 2);
-            Console.Write("|" + latitudeDouble[lastIndex]);
+            Console.Write("|" + latitudeDouble[firstIndex]);
 
             //LONGITUDE
             Console.SetCursorPosition(47, 2);
-            Console.Write("|" + longitudeDouble[lastIndex]);
+            Console.Write("|" + longitudeDouble[firstIndex]);
 
             //DEPTH
             Console.SetCursorPosition(56, 2);
-            Console.Write("|" + depthDouble[lastIndex]);
+            Console.Write("|" + depthDouble[firstIndex]);
 
             //REGION
             Console.SetCursorPosition(65, 2);
-            Console.Write("|" + region[lastIndex]);
+            Console.Write("|" + region[firstIndex]);
 
             //IRIS ID
             Console.SetCursorPosition(96, 2);
-            Console.Write("|" + idInt[lastIndex]);
+            Console.Write("|" + idInt[firstIndex]);
 
             //TIMESTAMP
             Console.SetCursorPosition(105, 2);
-            Console.Write("|" + timestampInt[lastIndex]);
+            Console.Write("|" + timestampInt[firstIndex]);
 
             Console.SetCursorPosition(117, 2);
             Console.Write("|");
