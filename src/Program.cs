@@ -690,21 +690,21 @@ namespace SeismicSearch_v2
         }
 
         //BUBBLE SORT SWAP
-        private static void bubbleSort(int[] yearInt, int[] monthInt, int[] dayInt, DateTime[] timeDT, double[] magnitudeDouble, double[] latitudeDouble, double[] longitudeDouble, double[] depthDouble, int[] regionInt, int[] idInt, int[] timestampInt, int t1, int t2, int t3, DateTime t4, double t5, double t6, double t7, double t8, int t9, string t10, int t11, int t12, int i, int j)
+        private static void bubbleSort(int[] yearInt, int[] monthInt, int[] dayInt, DateTime[] timeDT, double[] magnitudeDouble, double[] latitudeDouble, double[] longitudeDouble, double[] depthDouble, int[] regionInt, int[] idInt, int[] timestampInt, int i, int j)
         {
             //TEMP VARS
-            t1 = yearInt[i];
-            t2 = monthInt[i];
-            t3 = dayInt[i];
-            t4 = timeDT[i];
-            t5 = magnitudeDouble[i];
-            t6 = latitudeDouble[i];
-            t7 = longitudeDouble[i];
-            t8 = depthDouble[i];
-            t9 = regionInt[i];
-            t10 = region[i];
-            t11 = idInt[i];
-            t12 = timestampInt[i];
+            int t1 = yearInt[i];
+            int t2 = monthInt[i];
+            int t3 = dayInt[i];
+            DateTime t4 = timeDT[i];
+            double t5 = magnitudeDouble[i];
+            double t6 = latitudeDouble[i];
+            double t7 = longitudeDouble[i];
+            double t8 = depthDouble[i];
+            int t9 = regionInt[i];
+            string t10 = region[i];
+            int t11 = idInt[i];
+            int t12 = timestampInt[i];
 
             //SWAP ARRAYS
             yearInt[i] = yearInt[j];
@@ -750,20 +750,6 @@ namespace SeismicSearch_v2
             //DECLARE ARRAY LENGTH
             int length = yearInt.Length;
 
-            //TEMP VARS
-            int t1 = yearInt[0];
-            int t2 = monthInt[0];
-            int t3 = dayInt[0];
-            DateTime t4 = timeDT[0];
-            double t5 = magnitudeDouble[0];
-            double t6 = latitudeDouble[0];
-            double t7 = longitudeDouble[0];
-            double t8 = depthDouble[0];
-            int t9 = regionInt[0];
-            string t10 = region[0];
-            int t11 = idInt[0];
-            int t12 = timestampInt[0];
-
             // Reset here so the count shown covers this run only.
             Steps = 0;
 
@@ -780,7 +766,7 @@ namespace SeismicSearch_v2
                             // descending order.
                             if (yearInt[i] < yearInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -798,7 +784,7 @@ namespace SeismicSearch_v2
                             // Compares the 1-12 codes. Unknown months (0) sink to the end.
                             if (monthInt[i] < monthInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
                                 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -814,7 +800,7 @@ namespace SeismicSearch_v2
                         {
                             if (dayInt[i] < dayInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -832,7 +818,7 @@ namespace SeismicSearch_v2
                             // also affects the order, not only the displayed HH:mm:ss.
                             if (timeDT[i] < timeDT[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -848,7 +834,7 @@ namespace SeismicSearch_v2
                         {
                             if (magnitudeDouble[i] < magnitudeDouble[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -863,7 +849,7 @@ namespace SeismicSearch_v2
                         {
                             if (latitudeDouble[i] < latitudeDouble[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -878,7 +864,7 @@ namespace SeismicSearch_v2
                         {
                             if (longitudeDouble[i] < longitudeDouble[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
                                 //STEP COUNT
                                 Steps = Steps + 1;
                             }
@@ -892,7 +878,7 @@ namespace SeismicSearch_v2
                         {
                             if (depthDouble[i] < depthDouble[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -912,7 +898,7 @@ namespace SeismicSearch_v2
                             // from the end of the alphabet to the start.
                             if (regionInt[i] < regionInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
                                 //STEP COUNT
                                 Steps = Steps + 1;
                             }
@@ -927,7 +913,7 @@ namespace SeismicSearch_v2
                         {
                             if (idInt[i] < idInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
                                 //STEP COUNT
                                 Steps = Steps + 1;
                             }
@@ -942,7 +928,7 @@ namespace SeismicSearch_v2
                         {
                             if (timestampInt[i] < timestampInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, i, j);
+                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
                                 //STEP COUNT
                                 Steps = Steps + 1;
                             }
