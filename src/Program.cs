@@ -690,7 +690,7 @@ namespace SeismicSearch_v2
         }
 
         //BUBBLE SORT SWAP
-        private static void bubbleSort(int[] yearInt, int[] monthInt, int[] dayInt, DateTime[] timeDT, double[] magnitudeDouble, double[] latitudeDouble, double[] longitudeDouble, double[] depthDouble, int[] regionInt, int[] idInt, int[] timestampInt, int i, int j)
+        private static void bubbleSortSwap(int[] yearInt, int[] monthInt, int[] dayInt, DateTime[] timeDT, double[] magnitudeDouble, double[] latitudeDouble, double[] longitudeDouble, double[] depthDouble, int[] regionInt, int[] idInt, int[] timestampInt, int i, int j)
         {
             //TEMP VARS
             int t1 = yearInt[i];
@@ -766,7 +766,7 @@ namespace SeismicSearch_v2
                             // descending order.
                             if (yearInt[i] < yearInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -784,7 +784,7 @@ namespace SeismicSearch_v2
                             // Compares the 1-12 codes. Unknown months (0) sink to the end.
                             if (monthInt[i] < monthInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
                                 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -800,7 +800,7 @@ namespace SeismicSearch_v2
                         {
                             if (dayInt[i] < dayInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -818,7 +818,7 @@ namespace SeismicSearch_v2
                             // also affects the order, not only the displayed HH:mm:ss.
                             if (timeDT[i] < timeDT[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -834,7 +834,7 @@ namespace SeismicSearch_v2
                         {
                             if (magnitudeDouble[i] < magnitudeDouble[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -849,7 +849,7 @@ namespace SeismicSearch_v2
                         {
                             if (latitudeDouble[i] < latitudeDouble[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -864,7 +864,7 @@ namespace SeismicSearch_v2
                         {
                             if (longitudeDouble[i] < longitudeDouble[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
                                 //STEP COUNT
                                 Steps = Steps + 1;
                             }
@@ -878,7 +878,7 @@ namespace SeismicSearch_v2
                         {
                             if (depthDouble[i] < depthDouble[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
 
                                 //STEP COUNT
                                 Steps = Steps + 1;
@@ -898,7 +898,7 @@ namespace SeismicSearch_v2
                             // from the end of the alphabet to the start.
                             if (regionInt[i] < regionInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
                                 //STEP COUNT
                                 Steps = Steps + 1;
                             }
@@ -913,7 +913,7 @@ namespace SeismicSearch_v2
                         {
                             if (idInt[i] < idInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
                                 //STEP COUNT
                                 Steps = Steps + 1;
                             }
@@ -928,7 +928,7 @@ namespace SeismicSearch_v2
                         {
                             if (timestampInt[i] < timestampInt[j])
                             {
-                                bubbleSort(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
+                                bubbleSortSwap(yearInt, monthInt, dayInt, timeDT, magnitudeDouble, latitudeDouble, longitudeDouble, depthDouble, regionInt, idInt, timestampInt, i, j);
                                 //STEP COUNT
                                 Steps = Steps + 1;
                             }
